@@ -12,7 +12,10 @@ namespace Portal.OAuth2.Api
         private Dictionary<string, Object> data = new Dictionary<string, Object>();
         public StrategyDataObject(object obj)
         {
-
+            foreach (var property in obj.GetType().GetProperties())
+            {
+                data[property.Name] = property.GetValue(obj, null);
+            }
         }
         public override bool TryGetMember(GetMemberBinder binder, out object result)
         {

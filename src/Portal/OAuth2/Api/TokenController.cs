@@ -1,10 +1,7 @@
-using RALNEZO.ApiData.api;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using UtilityLibrary.Api;
-using UtilityLibrary.Cache;
-using UtilityLibrary.Log;
 
 namespace Portal.OAuth2.Api
 {
