@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
-using System.Web;
 
 namespace Common
 {
@@ -27,7 +26,7 @@ namespace Common
                 foreach (PropertyInfo property in param.GetType().GetProperties())
                 {
                     string value = Convert.ToString(property.GetValue(param, null), CultureInfo.InvariantCulture);
-                    pairs.Add(property.Name + "=" + HttpUtility.UrlEncode(value));
+                    pairs.Add(property.Name + "=" + Uri.EscapeDataString(value));
                 }
                 query = string.Join("&", pairs);
             }

@@ -47,7 +47,7 @@ namespace RALNEZO.ApiData.datacenter
         /// <returns></returns>
         public ReturnCode UpdateCoupon(Dictionary<int, Dictionary<string, string>> dic)
         {
-            var url = SafeUrlUtility.HashUrlCreate(string.Format("", ApiUrl), new { dic = JsonHelper.SerializeObject(dic) });
+            var url = SafeUrlUtility.HashUrlCreate(string.Format("http://{0}/Buyer/UpdateCouponService", ApiUrl), new { dic = JsonHelper.SerializeObject(dic) });
             ReturnCode result = new ReturnCode();
             try
             {

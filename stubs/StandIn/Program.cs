@@ -1,0 +1,19 @@
+// Stand-in start: mono StandIn.exe PORT [seed.json]. See Server.cs.
+using System;
+using System.Configuration;
+using System.IO;
+using System.Threading;
+
+namespace StandIn
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            string seed = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.json");
+            new Server(int.Parse(args[0]), seed, ConfigurationManager.AppSettings["SignKey"]).Start();
+            Console.WriteLine("stand-in listening on http://127.0.0.1:{0}/", args[0]);
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}
