@@ -78,11 +78,6 @@ namespace StandIn
             }) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            listener.Stop();
-        }
-
         /// <summary>
         /// Gives a user a fee strategy. Only a caller in the same process (a test) can do this: no path serves it.
         /// </summary>
@@ -276,7 +271,7 @@ namespace StandIn
                 case "Delete":
                     return Delete(table, query);
                 case "Page":
-                    return Page(Find(table, query, "newsid"), query);
+                    return Page(Find(table, query, null), query);
                 case "NextAndPev":
                     return NextAndPev(Find(table, query, "newsid"), query);
                 case "Model":
@@ -317,21 +312,22 @@ namespace StandIn
         /// </summary>
         private JObject Update(List<JObject> table, JObject body)
         {
-            Dictionary<string, JObject> changes = new Dictionary<string, JObject>();
-            JToken id = Field(body, "Id") ?? Field(body, "newsId");
-            if (Field(body, "Id") != null)
+            JToken modelId = Field(body, "Id");
+            if (modelId != null)
             {
-                int index = table.FindIndex(r => Text(Field(r, "Id")) == Text(id));
+                int index = table.FindIndex(r => Text(Field(r, "Id")) == Text(modelId));
                 if (index < 0)
-                    return Fail(40004, "no record " + Text(id));
+                    return Fail(40004, "no record " + Text(modelId));
                 table[index] = body;
-                return Ok(id);
+                return Ok(modelId);
             }
-            if (id != null)
+            Dictionary<string, JObject> changes = new Dictionary<string, JObject>();
+            JToken newsId = Field(body, "newsId");
+            if (newsId != null)
             {
                 JObject fields = (JObject)body.DeepClone();
-                fields.Remove(((JProperty)id.Parent).Name);
-                changes[Text(id)] = fields;
+                fields.Remove(((JProperty)newsId.Parent).Name);
+                changes[Text(newsId)] = fields;
             }
             else
             {

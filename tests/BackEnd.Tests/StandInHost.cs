@@ -14,7 +14,7 @@ namespace BackEnd.Tests
 
         public static Server Server { get { return server.Value; } }
 
-        public static string ApiUrl { get { return Server == null ? null : ConfigurationManager.AppSettings["ApiUrl"]; } }
+        public static string ApiUrl { get { return ConfigurationManager.AppSettings["ApiUrl"]; } }
 
         /// <summary>
         /// Starts another stand-in at host:port with its own sign key.
