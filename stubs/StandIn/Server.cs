@@ -1,9 +1,9 @@
 // Stand-in, not the real services: one small HTTP server on loopback in place of the data center
-// (appSettings ApiUrl), the OAuth2 server (OAuth2Domain, Pn, Pk) and the shop sign-in service
+// (appSettings ApiUrl), the OAuth2 server (OAuth2Domain over https, Pn, Pk) and the shop sign-in service
 // (LoginInterface, CheckTokenInterface, SignOutInterface), which can't be had here. It serves only
 // the paths that the library calls and keeps everything in memory; the tables that the library
 // reads but never adds to start from seed.json.
-// Start: mono StandIn.exe PORT [seed.json]
+// Start: mono StandIn.exe PORT [TLSPORT [seed.json]] (https on TLSPORT needs stubs/StandIn/tls TLSPORT once)
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -51,7 +51,8 @@ namespace StandIn
         private readonly object gate = new object();
 
         /// <param name="signKey">the key of the sign that SafeUrlUtility adds (appSettings SignKey)</param>
-        public Server(int port, string seedPath, string signKey)
+        /// <param name="tlsPort">the https port of OAuth2Domain; 0 for none</param>
+        public Server(int port, string seedPath, string signKey, int tlsPort = 0)
         {
             this.signKey = signKey;
             seed = JObject.Parse(File.ReadAllText(seedPath));
@@ -61,6 +62,8 @@ namespace StandIn
                 lastIds[table.Name] = tables[table.Name].Select(r => (int?)r["Id"] ?? 0).DefaultIfEmpty(0).Max();
             }
             listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
+            if (tlsPort > 0)
+                listener.Prefixes.Add(string.Format("https://127.0.0.1:{0}/", tlsPort));
         }
 
         public void Start()

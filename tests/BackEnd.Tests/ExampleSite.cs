@@ -19,8 +19,7 @@ namespace BackEnd.Tests
         {
             if (StandInHost.Server == null)
                 throw new InvalidOperationException("no stand-in");
-            string repository = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-            run = Process.Start(new ProcessStartInfo("bash", "example/run " + Root.Split(':')[2]) { WorkingDirectory = repository, UseShellExecute = false });
+            run = Process.Start(new ProcessStartInfo("bash", "example/run " + Root.Split(':')[2]) { WorkingDirectory = StandInHost.Repository, UseShellExecute = false });
             for (int i = 0; i < 180; i++)
             {
                 try

@@ -21,6 +21,7 @@ namespace BackEnd.Tests
             Assert.Equal(7, login.Loginid);
             Assert.Equal(5, login.ShopId);
             Assert.Equal("/back", login.ReturnUrl);
+            Assert.Equal("/back?page=2&sort=new", api.Login("alice", "alice-pass", 5, "0001", "/back?page=2&sort=new", "").ReturnUrl);
             Assert.Equal("200", api.CheckToken("5", login.Token, "").Code);
             Assert.NotEqual(login.Token, api.Login("bob", "bob-pass", 5, "0001", "", "").Token);
             Assert.Equal("200", api.SignOut(5, "/").Code);

@@ -79,7 +79,7 @@ namespace Portal.Buyer.Api
         public ReturnJsonApi CheckToken(string shopId, string token, string returnurl)
         {
             HttpClient http = new HttpClient(System.Text.Encoding.UTF8);
-            string RequestParameters = string.Format("token={0}&returnurl={1}", token, returnurl);
+            string RequestParameters = string.Format("token={0}&returnurl={1}", Encode(token), Encode(returnurl));
             string RequestUrl = string.Format(ConfigApi.CheckTokenInterface, shopId);
             JsonContext jsoncontext = http.PostJsonContext(RequestUrl, RequestParameters);
             ReturnJsonApi token_model = JsonHelper.DeserializeObject<ReturnJsonApi>(jsoncontext.Context);
@@ -96,7 +96,7 @@ namespace Portal.Buyer.Api
         public ReturnJsonApi Login(string loginid, string password, int shopId, string pn, string returnurl, string openid)
         {
             HttpClient http = new HttpClient(System.Text.Encoding.UTF8);
-            string RequestParameters = string.Format("loginname={0}&password={1}&pn={2}&returnurl={3}&openid={4}", loginid, password, pn, returnurl, openid);
+            string RequestParameters = string.Format("loginname={0}&password={1}&pn={2}&returnurl={3}&openid={4}", Encode(loginid), Encode(password), Encode(pn), Encode(returnurl), Encode(openid));
             string RequestUrl = string.Format(ConfigApi.LoginInterface, shopId);
             JsonContext jsoncontext = http.PostJsonContext(RequestUrl, RequestParameters);
             ReturnJsonApi token_model = JsonHelper.DeserializeObject<ReturnJsonApi>(jsoncontext.Context);
@@ -111,11 +111,19 @@ namespace Portal.Buyer.Api
         public ReturnJsonApi SignOut(int shopid,string returnUrl)
         {
             HttpClient http = new HttpClient(System.Text.Encoding.UTF8);
-            string RequestParameters = string.Format("shopid={0}&returnUrl={1}", shopid,returnUrl);
+            string RequestParameters = string.Format("shopid={0}&returnUrl={1}", shopid, Encode(returnUrl));
             string RequestUrl = string.Format(ConfigApi.SignOutInterface, shopid);
             JsonContext jsoncontext = http.PostJsonContext(RequestUrl, RequestParameters);
             ReturnJsonApi signout_model = JsonHelper.DeserializeObject<ReturnJsonApi>(jsoncontext.Context);
             return signout_model;
+        }
+
+        /// <summary>
+        /// 表单值编码，null按空串
+        /// </summary>
+        private static string Encode(string value)
+        {
+            return Uri.EscapeDataString(value ?? "");
         }
 
     }

@@ -78,13 +78,14 @@ namespace Portal.OAuth2.Api
             }
         }
         /// <summary>
-        /// PC站域名  ISOEM为1时从当前域名的配置中拆分出域名
+        /// PC站域名  ISOEM为1且当前域名有配置时从中拆分出域名，否则取pcDomain
         /// </summary>
         public static string pcDomain
         {
             get
             {
                 return System.Configuration.ConfigurationManager.AppSettings["ISOEM"] == "1"
+                    && System.Configuration.ConfigurationManager.AppSettings[CurrentDomain] != null
                     //拆元数据追加的域名
                     ? System.Configuration.ConfigurationManager.AppSettings[CurrentDomain].Split(';')[1]
                     : System.Configuration.ConfigurationManager.AppSettings["pcDomain"];
@@ -98,7 +99,7 @@ namespace Portal.OAuth2.Api
                 if (HttpRuntime.Cache["Api_Token"] == null)
                 {
                     Api_TokenBack api_token = null;
-                    string url = String.Format("http://{0}/oauth2/api_token?pn={1}&key={2}",
+                    string url = String.Format("https://{0}/oauth2/api_token?pn={1}&key={2}",
                         OAuth2Domain, Pn, Pk);
                     api_token = UtilityLibrary.Api.ApiClient.GET<Api_TokenBack>(url);
 

@@ -90,7 +90,7 @@ namespace Portal.OAuth2.Api
         /// <returns></returns>
         private Token_ValidateBack GetTokenInfo(string token)
         {
-            string url = String.Format("http://{0}/oauth2/token_validate?pn={1}&key={2}&token={3}",
+            string url = String.Format("https://{0}/oauth2/token_validate?pn={1}&key={2}&token={3}",
                  Config.OAuth2Domain, Config.Pn, Config.Pk, HttpUtility.UrlEncode(token));
 
             try
