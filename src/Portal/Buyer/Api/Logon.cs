@@ -60,8 +60,8 @@ namespace Portal.Buyer.Api
             returnCookieVal = CookieHelper.GetCookie(returnCookieKey);
             if (!String.IsNullOrEmpty(returnCookieVal))
             {
-                ReturnJsonApi cc = CheckToken(shopId, returnCookieVal, "");
-                if (cc.Code == "200")
+                ReturnJsonApi check = CheckToken(shopId, returnCookieVal, "");
+                if (check.Code == "200")
                 {
                     return returnCookieVal;
                 }

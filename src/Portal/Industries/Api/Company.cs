@@ -5,7 +5,7 @@ namespace Portal.Industries.Api
 {
     public class CompanyApi : CmdApi
     {
-        private string _proCode;
+        private string _provCode;
         private string _cityCode;
         private string _areaCode;
         private string _keyWords;
@@ -26,8 +26,8 @@ namespace Portal.Industries.Api
         /// </summary>
         public string ProvCode
         {
-            get { return _proCode; }
-            set { _proCode = value; }
+            get { return _provCode; }
+            set { _provCode = value; }
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace Portal.Industries.Api
         private string _address;
         private string _url;
         private int _packageId;
-        private string _myreg_date;
+        private string _regiDate;
         private List<ProductSimple> _productList;
         private string _position;
         private string _cposition;
@@ -254,8 +254,8 @@ namespace Portal.Industries.Api
          /// </summary>
          public string RegiDate
         {
-            get { return _myreg_date; }
-            set { _myreg_date = value; }
+            get { return _regiDate; }
+            set { _regiDate = value; }
         }
 
          /// <summary>

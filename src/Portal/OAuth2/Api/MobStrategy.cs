@@ -61,10 +61,9 @@ namespace Portal.OAuth2.Api
         /// <returns></returns>
         public bool Enabled(dynamic data)
         {
-            dynamic md = data;
             // Strict comparison: a Time equal to Expires already counts as expired. data must
             // expose a Time member comparable to DateTime, for example MobStrategyData.
-            return md.Time < this._model.TimeStrategy.Expires;
+            return data.Time < this._model.TimeStrategy.Expires;
         }
         /// <summary>
         /// 终结日期

@@ -21,12 +21,6 @@ namespace Portal.OAuth2.Api
             {
                 token = context.Request.QueryString["t"];
             }
-             //取参数
-            string _p = context.Request.Params["p"];
-            if (string.IsNullOrEmpty(_p))
-            {
-                _p = context.Request.Params["p"];
-            }
             if (string.IsNullOrEmpty(token))
             {
                 if (context.User.Identity is OAuth2Identity)

@@ -63,10 +63,9 @@ namespace Portal.OAuth2.Api
         /// <returns></returns>
         public bool Enabled(dynamic data)
         {
-            dynamic md = data;
             // The check is Time < Expires, so the exact expiry moment is already outside the plan.
             // A missing Time member on data fails at runtime through the dynamic binder.
-            return md.Time < this._model.TimeStrategy.Expires;
+            return data.Time < this._model.TimeStrategy.Expires;
         }
         /// <summary>
         /// 终结日期

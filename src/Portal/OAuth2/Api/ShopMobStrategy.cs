@@ -68,10 +68,9 @@ namespace Portal.OAuth2.Api
         /// <returns></returns>
         public bool Enabled(dynamic data)
         {
-            dynamic md = data;
             // Strict less-than: at Time equal to Expires the rule is no longer enabled. Time is
             // resolved at runtime from whatever object is passed.
-            return md.Time < this._model.TimeStrategy.Expires;
+            return data.Time < this._model.TimeStrategy.Expires;
         }
         /// <summary>
         /// 终结日期

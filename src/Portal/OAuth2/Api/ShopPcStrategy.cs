@@ -63,10 +63,9 @@ namespace Portal.OAuth2.Api
         /// <returns></returns>
         public bool Enabled(dynamic data)
         {
-            dynamic md = data;
             // Enabled only while Time is strictly before Expires; the object passed must have a
             // Time member usable against a DateTime.
-            return md.Time < this._model.TimeStrategy.Expires;
+            return data.Time < this._model.TimeStrategy.Expires;
         }
         /// <summary>
         /// 终结日期

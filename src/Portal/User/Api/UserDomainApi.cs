@@ -3,8 +3,7 @@ using UtilityLibrary.Api;
 namespace Portal.User.Api
 {
     /// <summary>
-    /// Request to attach a domain and its licence number (icp) to a user. The class name differs
-    /// from the file name; callers refer to it as UserDomainApi.
+    /// Request to attach a domain and its licence number (icp) to a user.
     /// </summary>
     public class UserDomainApi:CmdApi
     {

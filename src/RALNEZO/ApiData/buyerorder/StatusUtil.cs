@@ -90,12 +90,12 @@ namespace RALNEZO.ApiData.buyerorder
                 Type _type = _enum.GetType();
                 // A number that matches no named member formats as digits, so no field is found
                 // and an empty string comes back.
-                FieldInfo _fileInfo = _type.GetField(_enum.ToString());
+                FieldInfo _fieldInfo = _type.GetField(_enum.ToString());
 
-                if (_fileInfo == null)
+                if (_fieldInfo == null)
                     return string.Empty;
 
-                object[] attribArray = _fileInfo.GetCustomAttributes(typeof(RemarkAttribute), false);
+                object[] attribArray = _fieldInfo.GetCustomAttributes(typeof(RemarkAttribute), false);
                 string remark = string.Empty;
                 // The attribute allows only one use per field, so at most one remark is read.
                 foreach (RemarkAttribute attrib in attribArray)
@@ -126,10 +126,10 @@ namespace RALNEZO.ApiData.buyerorder
             // Any value other than 0 or 1 falls through and returns an empty string.
             switch (intState)
             {
-                case 0:
+                case (int)PayStatus.No:
                     strState = "未支付";
                     break;
-                case 1:
+                case (int)PayStatus.Yes:
                     strState = "已支付";
                     break;
             }
