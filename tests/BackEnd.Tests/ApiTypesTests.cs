@@ -9,7 +9,7 @@ namespace BackEnd.Tests
     public class ApiTypesTests
     {
         [Fact]
-        public void J20_RequestsAndRepliesCarryTheirValuesThroughJson()
+        public void RequestsAndRepliesCarryTheirValuesThroughJson()
         {
             string request = JsonHelper.SerializeObject(new LogOnAPI { loginname = "alice", password = "secret" });
             CompanyIndustry_Back reply = JsonHelper.DeserializeObject<CompanyIndustry_Back>(

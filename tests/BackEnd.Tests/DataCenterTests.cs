@@ -32,7 +32,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J8_FormsAndFeedbackAreStoredAndListed()
+        public void FormsAndFeedbackAreStoredAndListed()
         {
             WebSiteFun fun = new WebSiteFun();
             int first = NewId(fun.FormAdd(new WebSite_FormAPI { UserId = 101, Name = "Contact", Max = 10 }));
@@ -52,7 +52,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J9_SeoTemplateDataIsFoundByChannelStyleAndDetail()
+        public void SeoTemplateDataIsFoundByChannelStyleAndDetail()
         {
             WebSiteFun fun = new WebSiteFun();
 
@@ -66,7 +66,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J10_AddOrderGivesNewIds()
+        public void AddOrderGivesNewIds()
         {
             OrderFun fun = new OrderFun();
             WebSite_OrderAPI order = new WebSite_OrderAPI { OrderDetaile = new List<WebSite_OrderDetaile> { new WebSite_OrderDetaile() } };
@@ -79,7 +79,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J11_ProductsAreSelectedByTheirFields()
+        public void ProductsAreSelectedByTheirFields()
         {
             ProductFun fun = new ProductFun();
 
@@ -91,7 +91,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J12_UserInfoIsReadAndSynchronised()
+        public void UserInfoIsReadAndSynchronised()
         {
             UserFun fun = new UserFun();
             Assert.Equal("Alice Trading", (string)((JObject)fun.UserInfoModel(7).data)["CompanyName"]);
@@ -105,7 +105,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J13_BuyersInfoIsSelectedByWebSite()
+        public void BuyersInfoIsSelectedByWebSite()
         {
             JArray buyers = (JArray)new WebSite_BuyersInfoFun().GetBuyesInfo(Where("WebSiteId", "5")).data;
 
@@ -113,7 +113,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J14_BuyerAddressesAreAddedChangedAndDeleted()
+        public void BuyerAddressesAreAddedChangedAndDeleted()
         {
             BuyersAddressFun fun = new BuyersAddressFun();
             int home = (int)JObject.Parse(fun.AddBuyersAddress(new WebSite_BuyerAddressInfoAPI { BuyerId = 301, Name = "Home", Mobile = "111" }))["data"];
@@ -130,7 +130,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J15_CouponsAreSelectedAndUpdated()
+        public void CouponsAreSelectedAndUpdated()
         {
             CouponFun fun = new CouponFun();
             Assert.Equal(new[] { 1, 2 }, ((JArray)fun.GetCoupon(Where("UserId", "7")).data).Select(c => (int)c["Id"]));
@@ -141,7 +141,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J16_CreditsRulesOfTheUser()
+        public void CreditsRulesOfTheUser()
         {
             JArray rules = (JArray)new CreditsRulesFun().GetCreditsRules(8).data;
 
@@ -149,7 +149,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J17_NewsColumnsAndAttributes()
+        public void NewsColumnsAndAttributes()
         {
             NewsFun fun = new NewsFun();
             int parent = NewId(fun.NewsTypeAdd(new WebSite_MyTypeAPI { UserId = 401, Name = "News", ParentId = 0 }));
@@ -170,7 +170,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J18_NewsArticles()
+        public void NewsArticles()
         {
             NewsFun fun = new NewsFun();
             int column = NewId(fun.NewsTypeAdd(new WebSite_MyTypeAPI { UserId = 501, Name = "News" }));

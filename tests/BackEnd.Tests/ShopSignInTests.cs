@@ -11,7 +11,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J6_LoginCheckTokenAndSignOut()
+        public void LoginCheckTokenAndSignOut()
         {
             TokenApi api = new TokenApi();
 
@@ -28,7 +28,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J6_AWrongPasswordOrAnUnknownTokenIsRefused()
+        public void AWrongPasswordOrAnUnknownTokenIsRefused()
         {
             TokenApi api = new TokenApi();
 

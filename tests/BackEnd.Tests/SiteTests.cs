@@ -20,7 +20,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J1_FilterAdmitsAValidTokenThenItsCookie()
+        public void FilterAdmitsAValidTokenThenItsCookie()
         {
             string token = Token("alice", "0001");
             CookieContainer cookies = new CookieContainer();
@@ -34,7 +34,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J1_FilterRefusesNoTokenAnUnknownTokenAndAnOutsidePartnersToken()
+        public void FilterRefusesNoTokenAnUnknownTokenAndAnOutsidePartnersToken()
         {
             ExampleSite.Page none = site.Get("/", new CookieContainer());
             ExampleSite.Page unknown = site.Get("/?t=no-such-token", new CookieContainer());
@@ -49,7 +49,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J2_HandlerWritesTheUserOrRedirectsToLogin()
+        public void HandlerWritesTheUserOrRedirectsToLogin()
         {
             ExampleSite.Page admitted = site.Get("/portal.ashx?t=" + Token("bob", "0001"), new CookieContainer());
             ExampleSite.Page refused = site.Get("/portal.ashx", new CookieContainer());
@@ -60,7 +60,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J3_J4_IdentityStrategiesAndTheCachedApiToken()
+        public void IdentityStrategiesAndTheCachedApiToken()
         {
             string token = Token("bob", "0001");
             CookieContainer cookies = new CookieContainer();
@@ -77,7 +77,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J7_ShopFilterAdmitsAfterLoginByCookieOrToken()
+        public void ShopFilterAdmitsAfterLoginByCookieOrToken()
         {
             CookieContainer cookies = new CookieContainer();
             Assert.Equal(302, site.Get("/Shop", cookies).Status);
